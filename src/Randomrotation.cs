@@ -8,13 +8,11 @@ public class Randomrotation : MonoBehaviour
 	{
 		// Integer Range excludes its max: tilt z is -30..14, y is -30..29, rolled anew each
 		// enable.
-		int num = UnityEngine.Random.Range(-30, 15);
 		Vector3 localEulerAngles = transform.localEulerAngles;
-		localEulerAngles.z = num;
+		localEulerAngles.z = UnityEngine.Random.Range(-30, 15);
 		transform.localEulerAngles = localEulerAngles;
-		int num2 = UnityEngine.Random.Range(-30, 30);
 		Vector3 localEulerAngles2 = transform.localEulerAngles;
-		localEulerAngles2.y = num2;
+		localEulerAngles2.y = UnityEngine.Random.Range(-30, 30);
 		transform.localEulerAngles = localEulerAngles2;
 	}
 

@@ -23,8 +23,7 @@ public class shengji : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		Transform transform = this.transform.Find("Particle1");
-		emits1 = (ParticleEmitter)transform.GetComponent(typeof(ParticleEmitter));
+		emits1 = (ParticleEmitter)transform.Find("Particle1").GetComponent(typeof(ParticleEmitter));
 	}
 
 	public virtual void OnEnable()
@@ -37,9 +36,7 @@ public class shengji : MonoBehaviour
 
 	public virtual IEnumerator TimeOut()
 	{
-		ParticleEmitter particleEmitter;
-		particleEmitter = emits1;
-		particleEmitter.emit = true;
+		emits1.emit = true;
 		yield return new WaitForSeconds(0.5f);
 		emits1.emit = false;
 	}
