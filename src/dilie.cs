@@ -17,7 +17,7 @@ public class dilie : MonoBehaviour
 		for (int index = 0; index < emits.Length; index++)
 		{
 			// Skips empty or destroyed slots in emits.
-			if ((bool)emits[index])
+			if (emits[index])
 			{
 				emits[index].emit = true;
 			}
@@ -30,7 +30,7 @@ public class dilie : MonoBehaviour
 		yield return new WaitForSeconds(tuotime);
 		for (int index = 0; index < emits.Length; index++)
 		{
-			if ((bool)emits[index])
+			if (emits[index])
 			{
 				emits[index].emit = false;
 			}
