@@ -5,55 +5,55 @@ using UnityEngine;
 [System.Serializable]
 public class shengji : MonoBehaviour
 {
-	private bool aa;
+	private bool fading;
 
-	private float m;
+	private float alpha;
 
 	private Color color;
 
-	private ParticleEmitter emits1;
+	private ParticleEmitter particle1;
 
 	public Material MMqiu;
 
 	public shengji()
 	{
-		m = 1f;
+		alpha = 1f;
 		color = Color.gray;
 	}
 
 	public virtual void Awake()
 	{
-		emits1 = (ParticleEmitter)transform.Find("Particle1").GetComponent(typeof(ParticleEmitter));
+		particle1 = (ParticleEmitter)transform.Find("Particle1").GetComponent(typeof(ParticleEmitter));
 	}
 
 	public virtual void OnEnable()
 	{
-		aa = true;
+		fading = true;
 		// Resetting alpha restarts the fade each enable.
-		m = 1f;
+		alpha = 1f;
 		StartCoroutine(TimeOut());
 	}
 
 	public virtual IEnumerator TimeOut()
 	{
-		emits1.emit = true;
+		particle1.emit = true;
 		yield return new WaitForSeconds(0.5f);
-		emits1.emit = false;
+		particle1.emit = false;
 	}
 
 	public virtual void Update()
 	{
-		if (aa)
+		if (fading)
 		{
 			// Alpha drops 0.5 per second: 1 reaches 0 in 2 seconds.
-			m = m - 0.5f * Time.deltaTime;
-			color.a = m;
+			alpha = alpha - 0.5f * Time.deltaTime;
+			color.a = alpha;
 			// Changes the shared material, so every renderer using it fades.
 			MMqiu.SetColor("_TintColor", color);
-			if (!(m > 0))
+			if (!(alpha > 0))
 			{
-				m = 0f;
-				aa = false;
+				alpha = 0f;
+				fading = false;
 			}
 		}
 	}
